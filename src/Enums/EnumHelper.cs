@@ -87,7 +87,7 @@ namespace LANDELIN.Core.Enums
 
             foreach (var value in values)
             {
-                var model = new GenericComboBoxModel<int>(Convert.ToInt32(value, CultureInfo.InvariantCulture), ReflectionExtensions.GetPropertyDisplayName<Countries>(x => x));
+                var model = new GenericComboBoxModel<int>(Convert.ToInt32(value, CultureInfo.InvariantCulture), ReflectionExtensions.GetPropertyDisplayName<Countries>(value));
 
                 list.Add(model);
             }

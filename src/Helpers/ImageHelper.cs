@@ -2,7 +2,7 @@ using SkiaSharp;
 using Svg.Skia;
 using System;
 using System.IO;
-using static LANDELIN.Core.Enums;
+using LANDELIN.Core.Enums;
 
 namespace LANDELIN.Core.Helpers
 {
