@@ -140,6 +140,7 @@ namespace LANDELIN.Core.Helpers
 
             var dt = new DataTable();
             var firstRow = true;
+            var headerColumns = new List<int>();
             dt.Columns.Add("Id", typeof(int));
             foreach (var row in ws.Rows())
             {
@@ -148,6 +149,7 @@ namespace LANDELIN.Core.Helpers
                     foreach (var cell in row.Cells())
                     {
                         dt.Columns.Add($"{cell.Value}");
+                        headerColumns.Add(cell.Address.ColumnNumber);
                     }
 
                     firstRow = false;
@@ -158,16 +160,12 @@ namespace LANDELIN.Core.Helpers
                     {
                         dt.Rows.Add();
                         var i = 1;
-                        // Cells run from the first to last used cell of that row, so a row with
-                        // leading blanks shifts left under the headers.
-                        foreach (var cell in row.Cells(row.FirstCellUsed().Address.ColumnNumber, row.LastCellUsed().Address.ColumnNumber))
+                        // Each cell is read from its header's column, so it lands under that header.
+                        foreach (var column in headerColumns)
                         {
-                            dt.Rows[^1][i] = $"{cell.Value}";
+                            dt.Rows[^1][i] = $"{row.Cell(column).Value}";
                             i++;
                         }
-                        // This writes a number into the first table row at the last filled column,
-                        // not into the current row's Id.
-                        dt.Rows[0][i - 1] = i - 1;
                     }
                 }
             }
