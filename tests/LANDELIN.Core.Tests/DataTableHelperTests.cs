@@ -86,5 +86,34 @@ namespace LANDELIN.Core.Tests
             Assert.Equal(new[] { "0", "Mario", "Rossi", "40" }, table.DataTable.Rows[0]);
             Assert.Equal(new[] { "1", "", "Verdi", "35" }, table.DataTable.Rows[1]);
         }
+
+        [Fact]
+        public void SelectedRowsMapOntoTheModel()
+        {
+            var csv = "Id,Nome,Surname,Age,Rank,Salary,Bonus,Born,Hired\n" +
+                      "1,  mario ,Rossi,40,2,1200,5,3/7/24 9:05,2024-07-03\n" +
+                      "2,Anna,Verdi,x,,,,bad,\n" +
+                      "3,Luca,Bianchi,28,1,900,1,1/1/20 0:00,2020-01-01\n";
+            var table = helper.GetGenericTableObjectFromDataTable<Person>(helper.GenerateDataTable(Csv(csv)));
+            var headers = table.DataTable.Headers;
+            headers[1].NewName = "Name";
+            headers[1].Trim = true;
+            headers[1].Upper = true;
+            headers[1].Lower = true;
+            headers[2].Lower = true;
+            headers[6].DefaultValue = "7";
+            headers[8].DateFormat = "yyyy-MM-dd";
+
+            var people = helper.ParseSelectedDataTableToModel<Person>(new ModelToParse { Ids = ["1", "2"], DataTable = table.DataTable });
+
+            Assert.Equal(2, people.Count);
+            var mario = people[0];
+            Assert.Equal(("MARIO", "rossi", 40, 2, 1200m, 5m), (mario.Name, mario.Surname, mario.Age, mario.Rank, mario.Salary, mario.Bonus));
+            Assert.Equal(new DateTime(2024, 7, 3, 9, 5, 0), mario.Born);
+            Assert.Equal(new DateTime(2024, 7, 3), mario.Hired);
+            var anna = people[1];
+            Assert.Equal((0, null, 0m, 7m, default(DateTime), null), (anna.Age, anna.Rank, anna.Salary, anna.Bonus, anna.Born, anna.Hired));
+            Assert.Null(helper.ParseSelectedDataTableToModel<Person>(null));
+        }
     }
 }
