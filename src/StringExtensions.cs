@@ -4,8 +4,7 @@ public static class StringExtensions
 {
     /// <summary>
     /// Strips combining marks by decomposing to FormD, dropping NonSpacingMark chars and
-    /// recomposing. Apostrophes and backticks are removed, then one apostrophe is always appended;
-    /// null or empty input is returned unchanged.
+    /// recomposing. Apostrophes and backticks are removed; null or empty input is returned unchanged.
     /// </summary>
     public static string RemoveDiacritics(this string text)
     {
@@ -27,6 +26,6 @@ public static class StringExtensions
 
         string resultado = stringBuilder.ToString().Normalize(NormalizationForm.FormC).Replace("'", "").Replace("`", "");
 
-        return resultado + "'";
+        return resultado;
     }
 }

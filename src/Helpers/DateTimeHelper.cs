@@ -31,9 +31,12 @@ namespace LANDELIN.Core.Helpers
                 date2 = DateTime.UtcNow;
             }
             string finalString = string.Empty;
-            // Whole years from the tick difference: a span of 10 years and 2 days lands in year 11
-            // of the calendar, giving 10. Throws when date1 is after date2.
-            int age = new DateTime(date2.Value.Subtract(date1).Ticks).Year - 1;
+            // Whole years: the difference in years, less one while the anniversary is still ahead.
+            int age = date2.Value.Year - date1.Year;
+            if (date1.AddYears(age) > date2.Value)
+            {
+                age--;
+            }
            
             DateTime pastAnniversary = date1.AddYears(age);
             int months = 0;

@@ -22,7 +22,7 @@ namespace LANDELIN.Core.Helpers
                 source.CopyTo(ms);
                 source.Position = 0;
                 ms.Position = 0;
-                using SKBitmap sourceImage = SKBitmap.Decode(ms);
+                using SKBitmap sourceImage = SKBitmap.Decode(ms) ?? throw new ArgumentException("Error parsing image", nameof(source));
                 if (sourceImage.Width > sourceImage.Height)
                 {
                     return ImageOrientation.Landscape;

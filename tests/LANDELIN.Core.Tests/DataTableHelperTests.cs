@@ -75,7 +75,7 @@ namespace LANDELIN.Core.Tests
             var file = Xlsx(ws =>
             {
                 ws.Cell("A1").Value = "Name"; ws.Cell("B1").Value = "Surname"; ws.Cell("C1").Value = "Age";
-                ws.Cell("A2").Value = "Mario"; ws.Cell("B2").Value = "Rossi"; ws.Cell("C2").Value = 40;
+                ws.Cell("A2").Value = "Mario"; ws.Cell("B2").Value = "Rossi"; ws.Cell("C2").Value = 40; ws.Cell("D2").Value = "Extra";
                 ws.Cell("B4").Value = "Verdi"; ws.Cell("C4").Value = 35;
             });
 

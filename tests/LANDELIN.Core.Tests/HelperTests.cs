@@ -30,6 +30,7 @@ namespace LANDELIN.Core.Tests
             Assert.Equal("10 anni, 2 mesi e 14 giorni", new DateTime(2000, 1, 1).CalculateAge(new DateTime(2010, 3, 15), true));
             Assert.Equal("1 anno, 1 mese e 1 giorno", new DateTime(2000, 1, 1).CalculateAge(new DateTime(2001, 2, 2), true));
             Assert.Equal("0 anno, 3 mesi", new DateTime(2000, 1, 1).CalculateAge(new DateTime(2000, 4, 1), true));
+            Assert.Equal("0 anno, 11 mesi e 28 giorni", new DateTime(2003, 3, 1).CalculateAge(new DateTime(2004, 2, 29), true));
             Assert.Equal("5 anni", DateTime.UtcNow.AddYears(-5).AddDays(-1).CalculateAge());
         }
 
@@ -157,7 +158,7 @@ namespace LANDELIN.Core.Tests
         [Fact]
         public void RemoveDiacriticsDropsMarksAndApostrophes()
         {
-            Assert.Equal("Citta dellarte e Cafe'", "Città dell'àrte e Café`".RemoveDiacritics());
+            Assert.Equal("Citta dellarte e Cafe", "Città dell'àrte e Café`".RemoveDiacritics());
             Assert.Null(((string)null).RemoveDiacritics());
             Assert.Equal("", "".RemoveDiacritics());
         }
