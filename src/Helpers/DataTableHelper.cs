@@ -112,7 +112,7 @@ namespace LANDELIN.Core.Helpers
 
 
         /// <summary>
-        /// The leading int Id column is added before Load, so CSV columns follow it and the Id
+        /// The leading Id column is added before Load, so CSV columns follow it and the Id
         /// stays empty unless the file has an Id header.
         /// </summary>
         private DataTable GenerateDataTableForCsv(FileData file)
@@ -123,7 +123,7 @@ namespace LANDELIN.Core.Helpers
             using var csvReader = new CsvReader(new StreamReader(memoryStream), CultureInfo.InvariantCulture, false);
             using var dataReader = new CsvDataReader(csvReader);
 
-            dt.Columns.Add("Id", typeof(int));
+            dt.Columns.Add("Id");
             dt.Load(dataReader);
             return dt;
         }

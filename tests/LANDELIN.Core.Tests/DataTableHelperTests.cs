@@ -56,10 +56,10 @@ namespace LANDELIN.Core.Tests
         [Fact]
         public void CsvIdColumnGivesTheIdList()
         {
-            var table = helper.GetGenericTableObjectFromDataTable<Person>(helper.GenerateDataTable(Csv("Id,Name\n7,Mario\n9,Luigi\n")));
+            var table = helper.GetGenericTableObjectFromDataTable<Person>(helper.GenerateDataTable(Csv("Id,Name\n7,Mario\n,Luigi\n")));
 
             Assert.Equal(new[] { "Id", "Name" }, table.DataTable.Headers.Select(h => h.Name));
-            Assert.Equal(new[] { "7", "9" }, table.IdList);
+            Assert.Equal(new[] { "7", "1" }, table.IdList);
         }
 
         [Fact]
