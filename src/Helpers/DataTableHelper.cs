@@ -30,7 +30,7 @@ namespace LANDELIN.Core.Helpers
                     dt = GenerateDataTableForCsv(file);
                     break;
                 case { } ft when ft.StartsWith("application/vnd.openxmlformats"):
-                    dt = GenerateDataTableForXlxs(file);
+                    dt = GenerateDataTableForXlsx(file);
                     break;
             }
             return dt;
@@ -47,18 +47,17 @@ namespace LANDELIN.Core.Helpers
                 return null;
             }
             var idList = new List<string>();
-            var headers = new List<HeaderModel>();
 
             int rows = dt.Rows.Count;
             int cols = dt.Columns.Count;
 
             // Column-major grid: slot 0 of each column holds the header, and data row r goes to
             // slot r + 1.
-            string[,] idTable = new string[cols, rows + 1];
+            string[,] grid = new string[cols, rows + 1];
 
             for (int col = 0; col < cols; col++)
             {
-                idTable[col, 0] = dt.Columns[col].ColumnName;
+                grid[col, 0] = dt.Columns[col].ColumnName;
             }
 
             for (int row = 0; row < rows; row++)
@@ -74,16 +73,15 @@ namespace LANDELIN.Core.Helpers
                         idList.Add(c);
                     }
 
-                    idTable[col, row + 1] = c;
+                    grid[col, row + 1] = c;
                 }
             }
-            // GetRow is an extension on the grid that is not defined here; each header keeps its
-            // column position as Index.
-            headers = idTable.GetRow(0, cols).Select((x, i) => new HeaderModel { Name = x, Index = i }).ToList();
+            // Each header keeps its column position as Index.
+            var headers = grid.GetRow(0, cols).Select((x, i) => new HeaderModel { Name = x, Index = i }).ToList();
             var matrixModel = new MatrixModel { Headers = headers, Rows = [] };
             for (int i = 1; i < rows + 1; i++)
             {
-                matrixModel.Rows.Add(idTable.GetRow(i, cols));
+                matrixModel.Rows.Add(grid.GetRow(i, cols));
             }
 
             var tableObject = new GenericTableObject
@@ -132,7 +130,7 @@ namespace LANDELIN.Core.Helpers
         /// Reads only the first sheet. The first row gives headers after an extra leading Id
         /// column; empty rows are skipped.
         /// </summary>
-        private DataTable GenerateDataTableForXlxs(FileData file)
+        private DataTable GenerateDataTableForXlsx(FileData file)
         {
             using var memoryStream = new MemoryStream(file.ImageBytes);
             using var wb = new XLWorkbook(memoryStream);
