@@ -26,7 +26,7 @@ namespace LANDELIN.Core.Helpers
         /// </summary>
         public static string CalculateAge(this DateTime date1, DateTime? date2 = null, bool includeMonths = false)
         {
-            if (!date2.HasValue || !date2.HasValue)
+            if (!date2.HasValue)
             {
                 date2 = DateTime.UtcNow;
             }

@@ -91,7 +91,7 @@ namespace LANDELIN.Core.Helpers
         {
             // Orders by a random true or false key; OrderBy is stable, so characters keep their
             // relative order within each group.
-            return new string(original.ToCharArray().OrderBy(s => (RandomNumberGenerator.GetInt32(2) % 2) == 0).ToArray());
+            return new string(original.ToCharArray().OrderBy(s => RandomNumberGenerator.GetInt32(2) == 0).ToArray());
         }
     }
 }
