@@ -151,9 +151,9 @@ namespace LANDELIN.Core.Enums
                 // A country belongs to a continent when its Display GroupName equals the
                 // continent's ShortName, e.g. "EU". The country label is Display.Name, or the
                 // member name when there is no attribute.
-                var kvLitCountriesOfContinent = countryValues.Where(x => x.GetAttribute<DisplayAttribute>().GroupName == attrContinent.ShortName).Select(x => new KeyValuePair<Countries, string>(x, x.GetAttribute<DisplayAttribute>()?.Name ?? x.ToString())).ToList();
+                var countriesOfContinent = countryValues.Where(x => x.GetAttribute<DisplayAttribute>().GroupName == attrContinent.ShortName).Select(x => new KeyValuePair<Countries, string>(x, x.GetAttribute<DisplayAttribute>()?.Name ?? x.ToString())).ToList();
                 // Continent labels come from Description, e.g. "Europa" for EU.
-                dictionary.Add(new KeyValuePair<Continents, string>(continent, attrContinent.Description ?? continent.ToString()), kvLitCountriesOfContinent);
+                dictionary.Add(new KeyValuePair<Continents, string>(continent, attrContinent.Description ?? continent.ToString()), countriesOfContinent);
             }
 
             return dictionary;
@@ -171,8 +171,8 @@ namespace LANDELIN.Core.Enums
                 var attrContinent = continent.GetAttribute<DisplayAttribute>();
                 // The same grouping as GetContinentsAndCountries, but country labels come from
                 // Display.Description, falling back to the member name.
-                var kvLitCountriesOfContinent = countryValues.Where(x => x.GetAttribute<DisplayAttribute>().GroupName == attrContinent.ShortName).Select(x => new KeyValuePair<Countries, string>(x, x.GetAttribute<DisplayAttribute>()?.Description ?? x.ToString())).ToList();
-                dictionary.Add(new KeyValuePair<Continents, string>(continent, attrContinent.Description ?? continent.ToString()), kvLitCountriesOfContinent);
+                var countriesOfContinent = countryValues.Where(x => x.GetAttribute<DisplayAttribute>().GroupName == attrContinent.ShortName).Select(x => new KeyValuePair<Countries, string>(x, x.GetAttribute<DisplayAttribute>()?.Description ?? x.ToString())).ToList();
+                dictionary.Add(new KeyValuePair<Continents, string>(continent, attrContinent.Description ?? continent.ToString()), countriesOfContinent);
             }
 
             return dictionary;

@@ -21,9 +21,9 @@ namespace LANDELIN.Core.Helpers
             surface.Canvas.Render(data, info.Width, info.Height);
             using var snapshot = surface.Snapshot();
 
-            using var data2 = snapshot.Encode(SkiaSharp.SKEncodedImageFormat.Png, 100);
+            using var png = snapshot.Encode(SkiaSharp.SKEncodedImageFormat.Png, 100);
 
-            return Convert.ToBase64String(data2.ToArray());
+            return Convert.ToBase64String(png.ToArray());
         }
     }
 }
