@@ -10,13 +10,13 @@ public enum Gender : byte
     FEMALE = 2
 }
 
+/// <summary>
+/// Gravatar image style names; numeric values follow declaration order from NONE at zero.
+/// </summary>
 public enum GravatarDefault
 {
     NONE,
     NOT_FOUND,
-    /// <summary>
-    /// Gravatar image style names; numeric values follow declaration order from NONE at zero.
-    /// </summary>
     MP,
     IDENTICON,
     MONSTERID,
